@@ -16,7 +16,7 @@ namespace snpauvch_
     /// _End and _ErrHdlr hook, and most hooks come in two overloads, one taking a Dictionary and
     /// one taking a Hashtable, which share the same body.
     /// </summary>
-    public class snpauvcal : VW.Core.IILBO, VW.Core.IContext, Plf.IIlboCallOut
+    public class snpauvcal : VW.Core.IILBO, VW.Core.IContext, global::Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
         #region Regionname
         #region IILBO Members
