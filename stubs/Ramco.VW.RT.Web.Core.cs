@@ -2,15 +2,33 @@
 // these callouts supplies and which can't be had here. Only the members that the callouts or the
 // example call are declared.
 using System.Collections.Generic;
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
 
 namespace Ramco.VW.RT.Web.Core
 {
     public interface IILBO
     {
+        IControl GetControl(string sControlID);
+        long GetDataItemInstances(string sLinkID, string sDataItemName);
+        string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+        void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+        bool PreProcess1();
+        bool PreProcess2();
+        bool PreProcess3();
+        void ResetControls();
+        void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+        string GetDisplayURL(string sTabName);
+        IGlobalVariable GetVariable(string sVariable);
     }
 
     public interface IContext
     {
+        void SetContextValue(string sContextName, object sContextValue);
+        object GetContextValue(string sContextName);
     }
 
     public interface ISessionManager
