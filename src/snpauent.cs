@@ -1365,7 +1365,7 @@ namespace snpauvch_
             }
             catch (Exception e)
             {
-                FillMessageObject("snpauent : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("snpauent : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1377,7 +1377,7 @@ namespace snpauvch_
             }
             catch (Exception e)
             {
-                FillMessageObject("snpauent : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("snpauent : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1464,7 +1464,7 @@ namespace snpauvch_
             }
             catch (Exception e)
             {
-                FillMessageObject("snpauent : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("snpauent : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1476,7 +1476,7 @@ namespace snpauvch_
             }
             catch (Exception e)
             {
-                FillMessageObject("snpauent : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("snpauent : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -1470,7 +1470,7 @@ namespace snpauvch_
             }
         }
         /// <summary>
-        /// This hook logs under the PreProcess1 label and code ILBO0011.
+        /// This hook logs under the PreProcess2 label and code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1481,7 +1481,7 @@ namespace snpauvch_
             catch (System.Exception exx)
             {
 
-                FillMessageObject("snpaumain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("snpaumain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1494,7 +1494,7 @@ namespace snpauvch_
             catch (System.Exception exx)
             {
 
-                FillMessageObject("snpaumain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("snpaumain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1581,7 +1581,7 @@ namespace snpauvch_
             }
         }
         /// <summary>
-        /// This hook logs under the PreProcess1 label and code ILBO0011.
+        /// This hook logs under the PreProcess3 label and code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1592,7 +1592,7 @@ namespace snpauvch_
             catch (System.Exception exx)
             {
 
-                FillMessageObject("snpaumain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("snpaumain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1605,7 +1605,7 @@ namespace snpauvch_
             catch (System.Exception exx)
             {
 
-                FillMessageObject("snpaumain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("snpaumain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }

@@ -1744,9 +1744,9 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                // This hook belongs to PreProcess2, but its failures are labelled PreProcess1 and
-                // use code ILBO0011.
-                FillMessageObject("snpauvcal : PreProcess1()", "ILBO0011", ex.Message);
+                // This hook belongs to PreProcess2, so its failures are labelled PreProcess2 and
+                // use code ILBO0012.
+                FillMessageObject("snpauvcal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion SourceCode
@@ -1761,7 +1761,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvcal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion SourceCode
@@ -1871,9 +1871,9 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                // This hook belongs to PreProcess3, but its failures are labelled PreProcess1 and
-                // use code ILBO0011.
-                FillMessageObject("snpauvcal : PreProcess1()", "ILBO0011", ex.Message);
+                // This hook belongs to PreProcess3, so its failures are labelled PreProcess3 and
+                // use code ILBO0013.
+                FillMessageObject("snpauvcal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion SourceCode
@@ -1888,7 +1888,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvcal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion SourceCode

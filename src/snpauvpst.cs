@@ -1479,7 +1479,7 @@ namespace snpauvch_
         }
 
         /// <summary>
-        /// Runs after the pre-process service. Its reports are numbered ILBO0011.
+        /// Runs after the pre-process service. Its reports are numbered ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1490,7 +1490,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1504,7 +1504,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1596,7 +1596,7 @@ namespace snpauvch_
         }
 
         /// <summary>
-        /// Runs after the PreProcess3 service. Its reports are numbered ILBO0011, not ILBO0013.
+        /// Runs after the PreProcess3 service. Its reports are numbered ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1607,7 +1607,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1621,7 +1621,7 @@ namespace snpauvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpauvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpauvpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
