@@ -23,11 +23,10 @@ namespace snpauvch_
         #region IILBO Members
         public IControl GetControl(string sControlID)
         {
-            IControl oControl = null;
             try
             {
                 // Returns null for every control ID. Callers must handle a null IControl.
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -82,11 +81,9 @@ namespace snpauvch_
         }
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable gVariable;
-            gVariable = null;
             try
             {
-                return gVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -237,14 +234,12 @@ namespace snpauvch_
 
         public object GetContextValue(string sContextName)
         {
-            object oContextValue;
             try
             {
                 // Returns the boxed bool true for every context name. Callers that cast the result
                 // get true whatever sContextName holds, and a cast to any other type throws
                 // InvalidCastException.
-                oContextValue = true;
-                return oContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -659,11 +654,10 @@ namespace snpauvch_
         /// </summary>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -674,11 +668,10 @@ namespace snpauvch_
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -689,11 +682,10 @@ namespace snpauvch_
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -704,11 +696,10 @@ namespace snpauvch_
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -719,11 +710,10 @@ namespace snpauvch_
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -734,11 +724,10 @@ namespace snpauvch_
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl oControl = null;
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -838,11 +827,9 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
                 // The default count is 1, not 0, so callers that iterate instances still visit one
                 // instance when nothing is overridden.
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -855,9 +842,7 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -870,9 +855,7 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -885,9 +868,7 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -900,9 +881,7 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -915,9 +894,7 @@ namespace snpauvch_
         {
             try
             {
-                long nInstanceCount;
-                nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1018,12 +995,10 @@ namespace snpauvch_
         /// </summary>
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable gVariable;
-            gVariable = null;
             try
             {
 
-                return gVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1034,12 +1009,10 @@ namespace snpauvch_
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable gVariable;
-            gVariable = null;
             try
             {
 
-                return gVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1686,12 +1659,11 @@ namespace snpauvch_
 
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object oContextValue;
             try
             {
                 // The stage hooks return null for every context name. The IContext member
                 // GetContextValue returns true instead, so the two paths give different defaults.
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1702,10 +1674,9 @@ namespace snpauvch_
 
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object oContextValue;
             try
             {
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1716,10 +1687,9 @@ namespace snpauvch_
 
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object oContextValue;
             try
             {
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1730,10 +1700,9 @@ namespace snpauvch_
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object oContextValue;
             try
             {
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1744,10 +1713,9 @@ namespace snpauvch_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            object oContextValue;
             try
             {
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1758,10 +1726,9 @@ namespace snpauvch_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object oContextValue;
             try
             {
-                return oContextValue = null;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1985,10 +1952,9 @@ namespace snpauvch_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sDisplayURL;
             try
             {
-                return sDisplayURL = "";
+                return "";
             }
             catch (Exception ex)
             {
@@ -1999,10 +1965,9 @@ namespace snpauvch_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sDisplayURL;
             try
             {
-                return sDisplayURL = "";
+                return "";
             }
             catch (Exception ex)
             {
@@ -2013,10 +1978,9 @@ namespace snpauvch_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sDisplayURL;
             try
             {
-                return sDisplayURL = "";
+                return "";
             }
             catch (Exception ex1)
             {
