@@ -6,7 +6,6 @@ using System.Web;
 using VW = Ramco.VW.RT.Web;
 using Core = Ramco.VW.RT.Web.Core;
 using Glb = Ramco.VW.RT.Web.Controls;
-using Plf = Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 namespace snpauvch_
 {
@@ -16,7 +15,7 @@ namespace snpauvch_
     /// _End and _ErrHdlr hook, and most hooks come in two overloads, one taking a Dictionary and
     /// one taking a Hashtable, which share the same body.
     /// </summary>
-    public class snpauvcal : VW.Core.IILBO, VW.Core.IContext, global::Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class snpauvcal : VW.Core.IILBO, VW.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
         #region Regionname
         #region IILBO Members
