@@ -62,7 +62,7 @@ namespace example
             IScreenObjectLauncher IHandler = null;
             IDataBroker IDBroker = null;
 
-            // Job 1: load the screen.
+            // Load the screen.
             Show("Constructor_Start", callout.Constructor_Start(ref htContextItems));
             callout.AddViewInfo_Start(ref htContextItems); Show("AddViewInfo_Start", htContextItems);
             callout.AddViewInfo_After_Context(ref htContextItems, ref ISManager, ref ISMContext); Show("AddViewInfo_After_Context", htContextItems);
@@ -76,7 +76,7 @@ namespace example
             ilbo.ResetControls(); Show("ResetControls", "done");
             callout.ResetControls_End(ref htContextItems); Show("ResetControls_End", htContextItems);
 
-            // Job 2: a control and two data items.
+            // A control and two data items.
             string sControlID = "btnSave";
             Show("GetControl_Start", callout.GetControl_Start(ref htContextItems, ref sControlID));
             Show("GetControl", ilbo.GetControl(sControlID));
@@ -99,7 +99,7 @@ namespace example
                 }
             }
 
-            // Job 3: perform a task.
+            // Perform a task.
             string sEventName = "save", sEventDetails = "", sTargetURL, sServiceName = "save_service";
             bool bServiceResult = true;
             Show("PerformTask_Start", callout.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems));
@@ -123,7 +123,7 @@ namespace example
             Show("PerformTask", ilbo.PerformTask(sControlID, sEventName, sEventDetails, out sTargetURL));
             Show("PerformTask target URL", sTargetURL);
 
-            // Job 4: the same task, asynchronously.
+            // The same task, asynchronously.
             VWRequestState reqState = new VWRequestState();
             IAsyncResult ar = null;
             Show("BeginPerformTask_Start", callout.BeginPerformTask_Start(null, reqState, ref htContextItems));
@@ -138,7 +138,7 @@ namespace example
             Show("EndPerformTask_After_ExecuteService", callout.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Show("EndPerformTask_End", callout.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 
-            // Job 5: screen and task data.
+            // Screen and task data.
             XmlDocument xmlDom = new XmlDocument();
             xmlDom.LoadXml("<screen name=\"main\"><item name=\"customer_code\">C001</item></screen>");
             XmlNode nodeScreenInfo = xmlDom.DocumentElement;
@@ -157,7 +157,7 @@ namespace example
             Show("GetDisplayURL", ilbo.GetDisplayURL(sTabName));
             Show("GetDisplayURL_End", callout.GetDisplayURL_End(ref sTabName));
 
-            // Job 6: a context value and a variable.
+            // A context value and a variable.
             string sContextName = "ICT_PARENTOU", sVariable = "gv_user";
             object sContextValue = "1";
             callout.SetContextValue_Start(ref sContextName, ref sContextValue, ref htContextItems); Show("SetContextValue_Start", sContextValue);
@@ -169,7 +169,7 @@ namespace example
             Show("GetVariable hook", callout.GetVariable(ref sVariable, ref htContextItems));
             Show("GetVariable", ilbo.GetVariable(sVariable));
 
-            // Job 7: an error handler, handed an exception.
+            // An error handler, handed an exception.
             Exception ex = new InvalidOperationException("save failed");
             Exception exHanded = ex;
             Show("PerformTask_ErrHdlr", callout.PerformTask_ErrHdlr(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ex) + ", same exception " + ReferenceEquals(ex, exHanded));

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// One test for each job of the callouts, run on all four classes through the runtime's
+    /// One test for each part of a screen request, run on all four callouts through the runtime's
     /// interfaces, as the example calls them.
     /// </summary>
     public class CalloutTests
