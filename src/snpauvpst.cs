@@ -282,7 +282,7 @@ namespace snpauvch_
         }
 
         /// <summary>
-        /// Returning true leaves construction going on. The shown code never returns false, so
+        /// Returning true leaves construction going on. This hook never returns false, so
         /// nothing here stops the host.
         /// </summary>
         public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
@@ -1336,7 +1336,7 @@ namespace snpauvch_
         #region PreProcess1    
 
         /// <summary>
-        /// Returning true lets the pre-process step go on. The shown code always returns true.
+        /// Returning true lets the pre-process step go on. It always returns true.
         /// </summary>
         public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
         {
